@@ -13,21 +13,21 @@ namespace Tickets.Shared.DTOs.LostAUIO
     {
         public LostAUIODTOValidator()
         {
-            // Every ticket must carry a reason; None is the unset enum value and is rejected here,
+            // Every ticket must carry a reason; NA is the unset enum value and is rejected here,
             // so the follow-up rules below can branch on it.
-            RuleFor(x => x.ReasonForNotVisiting).Must(x => x != CustomerNotVisitingReasons.None).WithMessage("Select a Reason for Not Visiting");
+            RuleFor(x => x.ReasonForNotVisiting).Must(x => x != CustomerNotVisitingReasons.NA).WithMessage("Select a Reason for Not Visiting");
             // A sub-reason is demanded only when the customer couldn't be reached; for other
-            // reasons None is accepted.
-            RuleFor(x => x.CustomerNotReachedReason).Must(x => x != CustomerNotReachedReasons.None).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.CustomerCantBeReached).WithMessage("Select a Reason why the Customer wasn't reached");
+            // reasons NA is accepted.
+            RuleFor(x => x.CustomerNotReachedReason).Must(x => x != CustomerNotReachedReasons.NA).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.CustomerCantBeReached).WithMessage("Select a Reason why the Customer wasn't reached");
 
             // A sold vehicle needs the new vehicle type plus the new owner's name, phone and
             // address, so the buyer can be followed up.
-            RuleFor(x => x.NewVehicleType).Must(x => x != NewVehicleTypes.None).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.SoldVehicle).WithMessage("Select new Vehicle Type");
+            RuleFor(x => x.NewVehicleType).Must(x => x != NewVehicleTypes.NA).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.SoldVehicle).WithMessage("Select new Vehicle Type");
             RuleFor(x => x.NewCustomerName).NotEmpty().When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.SoldVehicle).WithMessage("Required");
             RuleFor(x => x.NewCustomerPhone).NotEmpty().When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.SoldVehicle).WithMessage("Required");
             RuleFor(x => x.NewCustomerAddress).NotEmpty().When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.SoldVehicle).WithMessage("Required");
 
-            RuleFor(x => x.QualityIssueCategory).Must(x => x != QualityIssueCategories.None).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.QualtiyIssues).WithMessage("Select a Quality Issue Category");
+            RuleFor(x => x.QualityIssueCategory).Must(x => x != QualityIssueCategories.NA).When(x => x.ReasonForNotVisiting == CustomerNotVisitingReasons.QualtiyIssues).WithMessage("Select a Quality Issue Category");
 
             // Each rule below applies only for its own reason, so fields belonging to other
             // reasons may stay empty.
