@@ -20,9 +20,9 @@ namespace SolsaTo.Models.Enums
 namespace SolsaTo.Models
 {
     /// <summary>
-    /// Reads the date text of the Qlik reports, day first: "dd/MM/yyyy" (e.g. 25/03/2024), the same
-    /// followed by a time "HH:mm" or "HH:mm:ss", or ISO "yyyy-MM-dd". Day and month may have one digit.
-    /// An empty column gives null; any other text fails the record.
+    /// Reads the date text of the Qlik reports, day first: "d/M/yyyy" (e.g. 25/03/2024 or 5/3/2024), the
+    /// same followed by a time "H:mm" or "H:mm:ss" (e.g. 25/03/2024 09:30), or ISO "yyyy-MM-dd". An empty
+    /// column gives null; any other text fails the record.
     /// </summary>
     public class QlikDateConverter : ConverterBase
     {
