@@ -117,8 +117,8 @@ namespace Tickets.Shared.ConstantsAndLookups
 
         /// <summary>
         /// Every status listed in StatusMapping has an entry here, so a status allowed by
-        /// StatusMapping can always be translated. Statuses outside it, such as Completed,
-        /// BookingConfirmed or Closed, have no entry, and the indexer throws for them. Several
+        /// StatusMapping can always be translated. Statuses outside it, such as BookingConfirmed
+        /// or Closed, have no entry, and the indexer throws for them. Several
         /// internal statuses collapse to one customer status: New, InProgress, OnHold and
         /// CallCustomer all show as Pending.
         /// </summary>
@@ -133,7 +133,8 @@ namespace Tickets.Shared.ConstantsAndLookups
                 {TicketStatuses.MistakenRequest, CustomerTicketStatuses.Rejected},
                 {TicketStatuses.InccorrectCustomerInformation, CustomerTicketStatuses.Rejected},
                 {TicketStatuses.Resolved, CustomerTicketStatuses.Completed},
-                {TicketStatuses.Canceled, CustomerTicketStatuses.Canceled}
+                {TicketStatuses.Canceled, CustomerTicketStatuses.Canceled},
+                {TicketStatuses.Completed, CustomerTicketStatuses.Completed}
             };
     }
 }

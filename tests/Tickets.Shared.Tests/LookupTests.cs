@@ -26,6 +26,7 @@ namespace Tickets.Shared.Tests
             Assert.Contains(TicketStatuses.Canceled, statuses);
             Assert.Equal(CustomerTicketStatuses.Canceled, TicketTypeStatuses.TicketStatusToCustomerTicketStatus[TicketStatuses.Canceled]);
             Assert.Equal(CustomerTicketStatuses.Pending, TicketTypeStatuses.TicketStatusToCustomerTicketStatus[TicketStatuses.CallCustomer]);
+            Assert.All(TicketTypeStatuses.StatusMapping.Values.SelectMany(x => x), status => Assert.True(TicketTypeStatuses.TicketStatusToCustomerTicketStatus.ContainsKey(status)));
         }
 
         [Fact]

@@ -110,6 +110,9 @@ namespace Tickets.Shared.Tests
         public void CompleteRequestPassesAnnotations()
         {
             Assert.Equal("", Invalid(new SSCByDealerDTO { VIN = "VIN1", Email = "a@b.example" }));
+
+            ExternalTicketDTOBase request = System.Text.Json.JsonSerializer.Deserialize<SSCByDealerDTO>("{\"VIN\":\"VIN1\",\"Email\":\"a@b.example\"}");
+            Assert.Equal("a@b.example", request.Email);
         }
 
         [Fact]

@@ -20,6 +20,6 @@ namespace Tickets.Shared.DTOs.External
         [Required]
         [EmailAddress]
 
-        public string Email { get; set; }
+        public override string Email { get; set; }
     }
 }
