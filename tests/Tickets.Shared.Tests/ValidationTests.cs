@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json;
 using ShiftSoftware.ShiftEntity.Model;
 using Tickets.Shared.DTOs.External;
 using Tickets.Shared.DTOs.ExternalLeads;
@@ -111,7 +112,7 @@ namespace Tickets.Shared.Tests
         {
             Assert.Equal("", Invalid(new SSCByDealerDTO { VIN = "VIN1", Email = "a@b.example" }));
 
-            ExternalTicketDTOBase request = System.Text.Json.JsonSerializer.Deserialize<SSCByDealerDTO>("{\"VIN\":\"VIN1\",\"Email\":\"a@b.example\"}");
+            ExternalTicketDTOBase request = JsonSerializer.Deserialize<SSCByDealerDTO>("{\"VIN\":\"VIN1\",\"Email\":\"a@b.example\"}");
             Assert.Equal("a@b.example", request.Email);
         }
 
