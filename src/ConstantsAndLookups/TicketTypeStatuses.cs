@@ -117,8 +117,8 @@ namespace Tickets.Shared.ConstantsAndLookups
 
         /// <summary>
         /// Every status listed in StatusMapping has an entry here, so a status allowed by
-        /// StatusMapping can always be translated. Statuses outside it, such as BookingConfirmed
-        /// or Closed, have no entry, and the indexer throws for them. Several
+        /// StatusMapping can always be translated. Statuses outside it, such as
+        /// BookingConfirmed or Closed, have no entry, and the indexer throws for them. Several
         /// internal statuses collapse to one customer status: New, InProgress, OnHold and
         /// CallCustomer all show as Pending.
         /// </summary>
