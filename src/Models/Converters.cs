@@ -18,8 +18,7 @@ namespace Tickets.Shared.Models
 
             // Must match exactly, e.g. "2024-03-05T14:30:00+03:00"; other shapes throw
             // FormatException.
-            var p = DateTimeOffset.ParseExact(from, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture);
-            return p;
+            return DateTimeOffset.ParseExact(from, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture);
         }
 
         public override string FieldToString(object fieldValue)

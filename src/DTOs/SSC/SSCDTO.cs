@@ -112,7 +112,7 @@ public class SSCDTO : TicketDTOBase
         // part1 "X1" with part1Available false renders "X1 (❌ Not Available)", while an empty
         // part1 renders just the label. The repaired marker follows the same rule based on
         // sscCode.
-        var html = @$"<dl style=""margin-bottom: 20px"">
+        return @$"<dl style=""margin-bottom: 20px"">
   <dt><b>SSC ({lineNumber}):</b></dt>
   <dd style=""margin-left: 40px;"">
     <ul>
@@ -125,8 +125,6 @@ public class SSCDTO : TicketDTOBase
     </ul>
   </dd>
 </dl>";
-
-        return html;
     }
 }
 
