@@ -53,7 +53,7 @@ namespace Tickets.Shared.DTOs.VOC
         /// Whole days between creation and closing, e.g. closing 3.5 days after creation gives 3;
         /// the default unset CloseDate gives 0.
         /// </summary>
-        public int? Duration { get { return CloseDate != DateTimeOffset.Parse("0001-01-01 00:00:00.0000000 +00:00") ? (this.CloseDate - this.CreateDate).Days : 0; } }
+        public int? Duration { get { return CloseDate != DateTimeOffset.MinValue ? (this.CloseDate - this.CreateDate).Days : 0; } }
 
         public string Model { get; set; }
 

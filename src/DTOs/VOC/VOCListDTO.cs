@@ -21,6 +21,6 @@ namespace Tickets.Shared.DTOs.VOC
         /// Same rule as in VOCDTO: whole days between creation and closing, and 0 while CloseDate
         /// is unset.
         /// </summary>
-        public int? Duration { get { return CloseDate != DateTimeOffset.Parse("0001-01-01 00:00:00.0000000 +00:00") ? (this.CloseDate - base.CreateDate).Days : 0; } }
+        public int? Duration { get { return CloseDate != DateTimeOffset.MinValue ? (this.CloseDate - base.CreateDate).Days : 0; } }
     }
 }
